@@ -5,12 +5,12 @@ namespace Mod
 	/// <summary>
 	/// T_info
 	/// </summary>
+	/// <remarks>
+	/// Holds the main personnel record with personal, contact, employment and departure data.
+	/// It is a plain value holder, and no field is validated or required by this class.
+	/// </remarks>
 	public class Info
 	{
-        /// <summary>
-        /// Holds the main personnel record with personal, contact, employment and departure data.
-        /// It is a plain value holder, and no field is validated or required by this class.
-        /// </summary>
         private int _id;
         private int _pid;
         private string _workUnit;

@@ -5,11 +5,11 @@ namespace Mod
 	/// <summary>
 	/// T_tecposition
 	/// </summary>
+	/// <remarks>
+	/// Holds one technical title awarded to a staff member, linked through PID.
+	/// </remarks>
 	public class tec_position
 	{
-        /// <summary>
-        /// Holds one technical title awarded to a staff member, linked through PID.
-        /// </summary>
         private int _id;
         private int _pid;
         /// <summary>
